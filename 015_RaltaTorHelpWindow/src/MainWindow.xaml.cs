@@ -1,0 +1,39 @@
+using RaltaTor.Wpf.Common.Extensions;
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Media.Imaging;
+
+namespace RaltaTor.HelpWindow;
+
+/// <summary>
+/// Interaction logic for MainWindow.xaml
+/// </summary>
+public partial class MainWindow : Window {
+    public MainWindow(Version version, DateTime date, string[] images) {
+        InitializeComponent();
+
+        //Top Icon Images
+        Assembly asm = Assembly.GetExecutingAssembly();
+        
+        Icon = BitmapFrame.Create(asm.GetManifestResourceStream($"{asm.GetName().Name}.Resources.Images.iconWorthySylra.ico"));
+        appIcon.Source = BitmapFrame.Create(asm.GetManifestResourceStream($"{asm.GetName().Name}.Resources.Images.iconWorthySylra.ico"));
+
+        string jsFilePath = null;
+
+        // If the path cannot be built, jsFilePath stays null and Initialize still runs.
+        try {
+            jsFilePath = Path.Join(Path.Combine(FileSystemEx.AppData, $"{asm.GetName().Name}{asm.GetName().Version}"), "Scripts", "docpage.js");
+        } catch(Exception) {}
+
+        // Revision packs MajorRevision and MinorRevision as 16-bit halves; when either half is
+        // nonzero both are printed, so 1.2.3.65537 shows as 1.2.3.1.1.
+        string strVersion = $"{version.Major}.{version.Minor}" +
+            $"{(version.Build == -1 ? "" : $".{version.Build}")}" +
+            $"{(version.MajorRevision != 0 || version.MinorRevision != 0 ? $".{version.MajorRevision}.{version.MinorRevision}" : version.Revision == -1 ? "" : $".{version.Revision}")}";
+
+
+        this.Initialize(strVersion, date, images, jsFilePath);
+    }
+}
