@@ -1,0 +1,6 @@
+namespace RaltaTor.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RaltaTor.GeometryAnalyzer.Models
+{
+    public class FaceInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RaltaTor.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}
