@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows;
+using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 
 namespace RaltaTor.HelpWindow;
@@ -35,5 +36,23 @@ public partial class MainWindow : Window {
 
 
         this.Initialize(strVersion, date, images, jsFilePath);
+    }
+
+    /// <summary>
+    /// Shows the version, the date and the images; the page that runs the script is shown only
+    /// when the script file exists.
+    /// </summary>
+    public void Initialize(string version, DateTime date, string[] images, string jsFilePath) {
+        versionText.Text = version;
+        dateText.Text = date.ToShortDateString();
+        foreach (string image in images) {
+            imagesPanel.Children.Add(new Image { Source = new BitmapImage(new Uri(image, UriKind.RelativeOrAbsolute)) });
+        }
+
+        if (jsFilePath is null || !File.Exists(jsFilePath)) {
+            page.Visibility = Visibility.Collapsed;
+            return;
+        }
+        page.NavigateToString($"<html><body><script src=\"{new Uri(jsFilePath).AbsoluteUri}\"></script></body></html>");
     }
 }

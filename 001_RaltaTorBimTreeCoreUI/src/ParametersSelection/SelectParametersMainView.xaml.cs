@@ -20,6 +20,7 @@ public partial class SelectParametersMainView
 
   private void MainView_Loaded(object sender, RoutedEventArgs e)
   {
+    ((ViewModelBase)DataContext).Close += CloseView;
     ((ViewModelBase)DataContext).ViewLoaded();
     // Unsubscribe so ViewLoaded runs only once, even if the window is loaded again.
     Loaded -= MainView_Loaded;

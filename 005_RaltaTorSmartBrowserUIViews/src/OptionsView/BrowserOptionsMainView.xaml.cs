@@ -1,6 +1,5 @@
 using RaltaTor.SmartBrowser.UI.ViewModels.OptionsViewModel;
 using RaltaTor.Wpf.Extensions.Base;
-using RaltaTor.Wpf.Extensions.Interfaces;
 using System;
 using System.Windows;
 using System.Windows.Controls;

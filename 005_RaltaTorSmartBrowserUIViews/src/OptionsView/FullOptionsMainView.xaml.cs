@@ -1,7 +1,6 @@
 using RaltaTor.SmartBrowser.DAL;
 using RaltaTor.SmartBrowser.UI.ViewModels.OptionsViewModel;
 using RaltaTor.Wpf.Extensions.Base;
-using RaltaTor.Wpf.Extensions.Interfaces;
 using System;
 using System.Windows;
 using System.Windows.Controls;

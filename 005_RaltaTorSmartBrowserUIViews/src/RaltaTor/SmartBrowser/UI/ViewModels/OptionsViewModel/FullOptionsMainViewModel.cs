@@ -1,0 +1,8 @@
+using RaltaTor.Wpf.Extensions.Base;
+
+namespace RaltaTor.SmartBrowser.UI.ViewModels.OptionsViewModel
+{
+    public class FullOptionsMainViewModel : ViewModelBase
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace RaltaTor.Wpf.Styles;
+
+public class DarkTheme : IThemeResources
+{
+}

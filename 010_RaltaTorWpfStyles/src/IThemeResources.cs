@@ -1,0 +1,8 @@
+namespace RaltaTor.Wpf.Styles;
+
+/// <summary>
+/// The resources of a theme.
+/// </summary>
+public interface IThemeResources
+{
+}

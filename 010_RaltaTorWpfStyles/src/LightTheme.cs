@@ -1,0 +1,5 @@
+namespace RaltaTor.Wpf.Styles;
+
+public class LightTheme : IThemeResources
+{
+}

@@ -1,0 +1,7 @@
+namespace RaltaTor.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

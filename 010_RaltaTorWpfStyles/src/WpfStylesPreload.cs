@@ -1,0 +1,8 @@
+namespace RaltaTor.Wpf.Styles;
+
+/// <summary>
+/// Creating one loads this library.
+/// </summary>
+public class WpfStylesPreload
+{
+}

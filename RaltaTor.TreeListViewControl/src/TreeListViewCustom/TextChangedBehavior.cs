@@ -1,0 +1,8 @@
+namespace RaltaTor.TreeListViewControl.TreeListViewCustom;
+
+/// <summary>
+/// Creating one loads this library.
+/// </summary>
+public class TextChangedBehavior
+{
+}

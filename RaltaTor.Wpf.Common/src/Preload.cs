@@ -1,0 +1,8 @@
+namespace RaltaTor.Wpf.Common;
+
+/// <summary>
+/// Creating one loads this library.
+/// </summary>
+public class Preload
+{
+}

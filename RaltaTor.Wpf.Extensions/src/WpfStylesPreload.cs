@@ -1,0 +1,8 @@
+namespace RaltaTor.Wpf.Extensions;
+
+/// <summary>
+/// Creating one loads this library.
+/// </summary>
+public class WpfStylesPreload
+{
+}
