@@ -2,6 +2,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using RaltaTor.BimCore.Services.ElementProviders;
 using RaltaTor.ElementExtentions.StorageClasses;
+using RaltaTor.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Xunit;
 
 public class ElementTests
@@ -28,5 +29,18 @@ public class ElementTests
         data.Delete(new Element(new ElementId(4), "same"));
 
         Assert.Same(second, data.Items.Single());
+    }
+
+    [Fact]
+    public void CncCommandInfoTellsBindingsOfEachChange()
+    {
+        var info = new CncCommandInfo();
+        var changed = new System.Collections.Generic.List<string>();
+        info.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+
+        info.CommandCode = "D10";
+        info.CommandLength = 2;
+
+        Assert.Equal(new[] { "CommandCode", "CommandLength" }, changed);
     }
 }

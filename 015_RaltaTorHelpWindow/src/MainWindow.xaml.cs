@@ -28,11 +28,11 @@ public partial class MainWindow : Window {
             jsFilePath = Path.Join(Path.Combine(FileSystemEx.AppData, $"{asm.GetName().Name}{asm.GetName().Version}"), "Scripts", "docpage.js");
         } catch(Exception) {}
 
-        // Revision packs MajorRevision and MinorRevision as 16-bit halves; when either half is
-        // nonzero both are printed, so 1.2.3.65537 shows as 1.2.3.1.1.
+        // Revision packs MajorRevision and MinorRevision as 16-bit halves; when the high half is
+        // set both are printed, so 1.2.3.65537 shows as 1.2.3.1.1, and 1.2.3.5 as itself.
         string strVersion = $"{version.Major}.{version.Minor}" +
             $"{(version.Build == -1 ? "" : $".{version.Build}")}" +
-            $"{(version.MajorRevision != 0 || version.MinorRevision != 0 ? $".{version.MajorRevision}.{version.MinorRevision}" : version.Revision == -1 ? "" : $".{version.Revision}")}";
+            $"{(version.MajorRevision > 0 ? $".{version.MajorRevision}.{version.MinorRevision}" : version.Revision == -1 ? "" : $".{version.Revision}")}";
 
 
         this.Initialize(strVersion, date, images, jsFilePath);

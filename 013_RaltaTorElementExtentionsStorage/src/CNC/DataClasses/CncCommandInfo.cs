@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace RaltaTor.ElementExtentions.StorageClasses.CNC.DataClasses
 {
@@ -36,13 +37,13 @@ namespace RaltaTor.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command
         {
             get { return command; }
-            set { command = value; }
+            set { command = value; OnPropertyChanged(); }
         }
 
         public string CommandCode
         {
             get { return commandCode; }
-            set { commandCode = value; }
+            set { commandCode = value; OnPropertyChanged(); }
         }
 
         /// <summary>
@@ -52,21 +53,26 @@ namespace RaltaTor.ElementExtentions.StorageClasses.CNC.DataClasses
         public double DimensionFromStartEnd
         {
             get { return dimensionFromStartEnd; }
-            set { dimensionFromStartEnd = value; }
+            set { dimensionFromStartEnd = value; OnPropertyChanged(); }
         }
 
         public double CommandTolerance
         {
             get { return commandTolerance; }
-            set { commandTolerance = value; }
+            set { commandTolerance = value; OnPropertyChanged(); }
         }
 
         public double CommandLength
         {
             get { return commandLength; }
-            set { commandLength = value; }
+            set { commandLength = value; OnPropertyChanged(); }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
+
+        private void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }
