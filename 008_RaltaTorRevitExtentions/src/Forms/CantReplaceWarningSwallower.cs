@@ -1,6 +1,5 @@
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using System.Collections.Generic;
 
 
 namespace RaltaTor.Revit.Extentions.Forms
@@ -9,8 +8,6 @@ namespace RaltaTor.Revit.Extentions.Forms
     {     
         public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
         {
-            List<FailureResolutionType> fra = new List<FailureResolutionType>();
-            List<FailureMessageAccessor> fmas = new List<FailureMessageAccessor>();
             var failureMessageAccessors = failuresAccessor.GetFailureMessages();
             failuresAccessor.GetTransactionName();
 
