@@ -10,13 +10,13 @@ public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrder
 	/// <summary>
 	/// Compares two ListViewFieldsOrderListClass objects based on their default indexes.
 	/// </summary>
-	/// <param name="index1">The first object to compare.</param>
-	/// <param name="index2">The second object to compare.</param>
-	/// <returns>A negative value if index1 is less than index2, zero if they are equal, or a positive value if index1 is greater than index2.</returns>
-	public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+	/// <param name="x">The first object to compare.</param>
+	/// <param name="y">The second object to compare.</param>
+	/// <returns>A negative value if x is less than y, zero if they are equal, or a positive value if x is greater than y.</returns>
+	public int Compare(ListViewFieldsOrderListClass x, ListViewFieldsOrderListClass y)
 	{
 		// A null argument throws. Equal default indexes give zero, so an unstable sort such as
 		// List.Sort may swap them; 2 versus 5 gives -1.
-		return index1.defaultIndex.CompareTo(index2.defaultIndex);
+		return x.defaultIndex.CompareTo(y.defaultIndex);
 	}
 }
