@@ -17,11 +17,11 @@ namespace RaltaTor.ElementExtentions.StorageClasses
         #region Methodes
         public InsertedElementDataItem AddItem(Element RelatedElement, Element InsertedElement)
         {
-            InsertedElementDataItem _sed = new InsertedElementDataItem();
-            _sed.RelatedElement = RelatedElement;
-            _sed.InsertedElement = InsertedElement;
-            AddItem(_sed);
-            return _sed;
+            InsertedElementDataItem item = new InsertedElementDataItem();
+            item.RelatedElement = RelatedElement;
+            item.InsertedElement = InsertedElement;
+            AddItem(item);
+            return item;
         }
        
         public void AddItem(InsertedElementDataItem item)
