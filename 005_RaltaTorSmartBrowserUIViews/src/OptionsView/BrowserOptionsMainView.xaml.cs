@@ -34,7 +34,7 @@ namespace RaltaTor.SmartBrowser.UI.Views.OptionsView
         {
             // Setting DialogResult is only valid on a window opened with ShowDialog.
             DialogResult = b;
-            if (DataContext is ViewModelBase) (DataContext as ViewModelBase).Close -= CloseView;
+            if (DataContext is ViewModelBase vm) vm.Close -= CloseView;
             // CloseView already unhooked the view model, so the Closed handler is no longer
             // needed.
             Closed -= OptionsMainView_Closed;
@@ -44,7 +44,7 @@ namespace RaltaTor.SmartBrowser.UI.Views.OptionsView
         private void OptionsMainView_Closed(object sender, EventArgs e)
         {
             // Closing by other means still detaches the window from the view model's Close event.
-            if (DataContext is ViewModelBase) (DataContext as ViewModelBase).Close -= CloseView;
+            if (DataContext is ViewModelBase vm) vm.Close -= CloseView;
         }
     }
 }
