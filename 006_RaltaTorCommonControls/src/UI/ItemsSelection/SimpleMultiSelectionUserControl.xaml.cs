@@ -1,9 +1,5 @@
-using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Markup;
-using System.Windows.Resources;
-using RaltaTor.CommonControls.UI.ItemsSelection;
 
 
 namespace RaltaTor.CommonControls.UI.ItemsSelection
